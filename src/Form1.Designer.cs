@@ -68,7 +68,7 @@ namespace fw_update_GUI
             this.buttonConect.TabIndex = 2;
             this.buttonConect.Text = "Подключить";
             this.buttonConect.UseVisualStyleBackColor = true;
-            this.buttonConect.Click += new System.EventHandler(this.button1_Click);
+            this.buttonConect.Click += new System.EventHandler(this.buttonConect_Click);
             // 
             // maskedTextBoxVID
             // 
@@ -79,7 +79,7 @@ namespace fw_update_GUI
             this.maskedTextBoxVID.Size = new System.Drawing.Size(46, 20);
             this.maskedTextBoxVID.TabIndex = 4;
             this.maskedTextBoxVID.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            this.maskedTextBoxVID.MaskInputRejected += new System.Windows.Forms.MaskInputRejectedEventHandler(this.maskedTextBox1_MaskInputRejected);
+            this.maskedTextBoxVID.MaskInputRejected += new System.Windows.Forms.MaskInputRejectedEventHandler(this.maskedTextBoxVID_MaskInputRejected);
             // 
             // maskedTextBoxPID
             // 

@@ -19,7 +19,7 @@ namespace fw_update_GUI
         /// <summary>
         /// Handles the connect button's Click, wired in InitializeComponent.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonConect_Click(object sender, EventArgs e)
         {
             int vid, pid;
             if (!int.TryParse(maskedTextBoxVID.Text, NumberStyles.HexNumber, null, out vid)
@@ -37,7 +37,7 @@ namespace fw_update_GUI
                 MessageBox.Show("Не удалось открыть устройство");
         }
 
-        private void maskedTextBox1_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
+        private void maskedTextBoxVID_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
         {
 
         }
